@@ -93,7 +93,7 @@ namespace ASP {
     #line default
     #line hidden
     
-    public partial class _Page_Themes_TheAdmin_Views_Menu_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<object> {
+    public partial class _Page_Themes_TheAdmin_Views_Menu_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic> {
 
 /// <summary>
 /// Left unset by the code shown, so both delegates stay null until something else assigns them;
@@ -101,23 +101,5 @@ namespace ASP {
 /// </summary>
 private static global::System.Func<object, bool> l;
 private static global::System.Func<object, bool> m;
-
-    /// <summary>
-    /// Parameterless constructor so the view engine can create the page; it sets no state, and the
-    /// menu model arrives later through the typed base class as object.
-    /// </summary>
-    public _Page_Themes_TheAdmin_Views_Menu_cshtml() {
-    }
-    /// <summary>
-    /// Casts the running HttpApplication to the site's global_asax type on every read, so members
-    /// declared there can be reached without a cast at each call site.
-    /// </summary>
-    protected global_asax ApplicationInstance {
-        get {
-            // Throws InvalidCastException if the application instance is not global_asax, and
-            // needs a live Context, so it only works during a request.
-            return ((global_asax)(Context.ApplicationInstance));
-        }
-    }
 }
 }

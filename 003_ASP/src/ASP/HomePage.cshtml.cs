@@ -43,7 +43,7 @@ namespace ASP
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "1.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Themes/Terra/Views/Layout/HomePage.cshtml")]
-    public class _Page_Themes_Terra_Views_Layout_HomePage_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic>
+    public partial class _Page_Themes_Terra_Views_Layout_HomePage_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic>
     {
 
 

@@ -1,6 +1,8 @@
 namespace ASP {
     using System;
     using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Mvc.Html;
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
@@ -13,6 +15,7 @@ namespace ASP {
     using Orchard.Core.Containers.Models;
     using Orchard.Data;
     using Orchard.Mvc;
+    using Orchard.Mvc.Html;
     using Orchard.Mvc.ViewEngines.Razor;
     using Orchard.Users.Models;
     
@@ -37,13 +40,11 @@ namespace ASP {
     
     
     #line 3 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
-    using CrestronMarketPricing.WebApp.Controllers;
     
     #line default
     #line hidden
     
     #line 2 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
-    using CrestronMarketPricing.WebApp;
     
     #line default
     #line hidden

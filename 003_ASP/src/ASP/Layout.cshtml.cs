@@ -100,7 +100,7 @@ using Orchard.Widgets.Models;
     /// main and side zones, footer, and the inline scripts that wire up the menus and spacing. Each
     /// zone is tested for null, and a zone that is missing writes no wrapper div at all.
     /// </summary>
-    public class _Page_Themes_Terra_Views_Layout_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic> {
+    public partial class _Page_Themes_Terra_Views_Layout_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic> {
         public override void Execute() {
             
             #line 41 "..\..\Themes\Terra\Views\Layout.cshtml"
