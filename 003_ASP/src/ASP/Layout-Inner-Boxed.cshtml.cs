@@ -367,7 +367,7 @@ WriteLiteral("\t\t\t");
             #line 53 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
        // The Dashboard link is written for every authenticated user. The shown code does not check
        // any permission for it.
-       Write(Html.ActionLink("Dashboard", "Index", new { Controller = "Dashboard", Area = "Admin" }));
+       Write(Html.ActionLink("Dashboard", "Index", new { Controller = "Admin", Area = "Dashboard" }));
 
             
             #line default

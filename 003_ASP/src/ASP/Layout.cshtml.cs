@@ -245,7 +245,7 @@ WriteLiteral(">\r\n\t\tvar nVer = navigator.appVersion; var nAgt = navigator.use
 "irefox\"; fullV = nAgt.substring(verOffset + 8) } else { if ((nameOffset = n" +
 "Agt.lastIndexOf(\" \") + 1) < (verOffset = nAgt.lastIndexOf(\"/\"))) { bN = nAgt" +
 ".substring(nameOffset, verOffset); fullV = nAgt.substring(verOffset + 1); if" +
-" (bN.toLowerCase() == bN.toUpperCase()) { bN = navigator.appName } } } } } }" +
+" (bN.toLowerCase() == bN.toUpperCase()) { bN = navigator.appName } } } } } } }" +
 " if ((ix = fullV.indexOf(\";\")) !== -1) { fullV = fullV.substring(0, ix) } if" +
 " ((ix = fullV.indexOf(\" \")) !== -1) { fullV = fullV.substring(0, ix) } major" +
 "V = parseInt(\"\" + fullV, 10); if (isNaN(majorV)) { fullV = \"\" + parseFloat(na" +
