@@ -163,9 +163,9 @@ namespace Views.Tests
         [Fact]
         public void TheAdminMenu()
         {
-            var html = Render("TheAdmin/Menu", "Item=Dashboard|/admin", "Item=Users|/admin/users", "Item=Users>List|/admin/users/list", "Item=Users>Roles|/admin/roles");
+            var html = Render("TheAdmin/Menu", "Item=Dashboard|/admin", "Item=Users|/admin/users", "Item=Users>List|/admin/users/list", "Item=Users>Roles|/admin/roles", "Item=Settings");
             var menu = html.Replace("\n", "").Replace(" ", "");
-            Assert.Contains("<ulclass=\"menu\"><li><ahref=\"/admin\">Dashboard</a></li><li><ahref=\"/admin/users\">Users</a><ul><li><ahref=\"/admin/users/list\">List</a></li><li><ahref=\"/admin/roles\">Roles</a></li></ul></li></ul>", menu);
+            Assert.Contains("<ulclass=\"menu\"><li><ahref=\"/admin\">Dashboard</a></li><li><ahref=\"/admin/users\">Users</a><ul><li><ahref=\"/admin/users/list\">List</a></li><li><ahref=\"/admin/roles\">Roles</a></li></ul></li><li>Settings</li></ul>", menu);
 
             menu = Render("TheAdmin/Menu").Replace("\n", "").Replace(" ", "");
             Assert.Contains("<ulclass=\"menu\"></ul>", menu);
