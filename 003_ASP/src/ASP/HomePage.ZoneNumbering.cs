@@ -13,7 +13,7 @@ namespace ASP
     public partial class _Page_Themes_Terra_Views_Layout_HomePage_cshtml : Orchard.Mvc.ViewEngines.Razor.WebViewPage<dynamic>
     {
 
-        object Obj(object x) {
+        object DisplayShape(object x) {
             return Display(x);
         }
         
@@ -34,7 +34,7 @@ namespace ASP
             /// </summary>
             public int zoneCounter;
 
-            public _Page_Themes_Terra_Views_Layout_HomePage_cshtml HomePageCshtml;
+            public _Page_Themes_Terra_Views_Layout_HomePage_cshtml page;
 
             public string Zone(string zoneName)
             {
@@ -42,7 +42,7 @@ namespace ASP
                 // The counter advances even when the zone is absent, so numbers skip gaps: if the
                 // first and third zones are filled and the second is not, the results are "1", "",
                 // "3".
-                return (((dynamic)HomePageCshtml.Model)[zoneName] != null) ? zoneCounter.ToString() : "";
+                return (page.Model[zoneName] != null) ? zoneCounter.ToString() : "";
             }
 
         }

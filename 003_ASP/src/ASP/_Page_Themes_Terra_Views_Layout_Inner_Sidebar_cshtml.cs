@@ -14,7 +14,7 @@ namespace ASP {
         /// The counter rises on every call, even for an empty zone, so the numbers can skip. If
         /// zone A is empty and B is filled, B gets "2".
         /// </summary>
-        private string __Id(string zoneName) {
+        private string ZoneNumber(string zoneName) {
             this.zoneCounter++;
 
             // An empty string means the zone has no shapes.

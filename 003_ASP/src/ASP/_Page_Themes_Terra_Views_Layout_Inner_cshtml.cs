@@ -23,7 +23,7 @@ namespace ASP {
             public _Page_Themes_Terra_Views_Layout_Inner_cshtml page;
             public ZoneTracker() {
             }
-            public string HasZone(string zoneName) {
+            public string Zone(string zoneName) {
                 // The counter advances on every call, present or not, so each zone's number is its
                 // position in the call sequence; the third zone checked yields "3" even if the
                 // first two are empty.

@@ -4,7 +4,7 @@ namespace ASP {
         /// <summary>
         /// Passes x straight to Display; the dynamic argument binds at runtime.
         /// </summary>
-        private dynamic AppShare(dynamic x) {
+        private dynamic DisplayShape(dynamic x) {
             return Display(x);
         }
     }
