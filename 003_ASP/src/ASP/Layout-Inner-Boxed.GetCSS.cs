@@ -25,7 +25,6 @@ namespace ASP
         /// </summary>
         public string GetCSS(string[] arr){
             string result = "";
-            int size = arr.Length;
             for(int i = 0; i <arr.Length; i = i + 1){
                 // Zones are looked up by name on the Model, and a missing zone reads as null and
                 // is skipped.
@@ -40,7 +39,7 @@ namespace ASP
                         }else{
                             result = "zone-first";
                         }
-                    }else if(i==size-1){
+                    }else if(i==arr.Length-1){
                         // With three names all present this gives "zone-3col zone-last". With only
                         // the first present it gives "zone-first".
                         result = "zone-"+arr.Length+"col zone-last";

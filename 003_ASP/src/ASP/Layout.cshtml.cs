@@ -363,7 +363,7 @@ WriteLiteral("\t\t\t");
             #line 114 "..\..\Themes\Terra\Views\Layout.cshtml"
        // ReturnUrl is the raw URL of the current request, so signing out or in brings the user
        // back to the same page.
-       Write(Html.ActionLink(((object)T("Sign Out")).ToString(), "LogOff", new { Controller = "Account", Area = "Orchard.Users", ReturnUrl = Context.Request.RawUrl }));
+       Write(Html.ActionLink(T("Sign Out").ToString(), "LogOff", new { Controller = "Account", Area = "Orchard.Users", ReturnUrl = Context.Request.RawUrl }));
 
             
             #line default
@@ -399,7 +399,7 @@ WriteLiteral(">");
 
             
             #line 118 "..\..\Themes\Terra\Views\Layout.cshtml"
-             Write(Html.ActionLink(((object)T("Sign In")).ToString(), "LogOn", new { Controller = "Account", Area = "Orchard.Users", ReturnUrl = Context.Request.RawUrl }));
+             Write(Html.ActionLink(T("Sign In").ToString(), "LogOn", new { Controller = "Account", Area = "Orchard.Users", ReturnUrl = Context.Request.RawUrl }));
 
             
             #line default
