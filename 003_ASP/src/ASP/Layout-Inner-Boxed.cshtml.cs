@@ -39,16 +39,6 @@ namespace ASP {
     using Orchard.Users.Services;
     
     
-    #line 3 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 2 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
-    
-    #line default
-    #line hidden
-    
     #line 5 "..\..\Themes\Terra\Views\Layout-Inner-Boxed.cshtml"
     using Orchard.DisplayManagement.Shapes;
     
